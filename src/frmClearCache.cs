@@ -11,7 +11,6 @@ namespace SWCharGenLauncher
 	/// </summary>
 	public class frmClearCache : Form
 	{
-		private IWin32Window parent;
 		private System.ComponentModel.IContainer components = null;
 		private System.Windows.Forms.Label label19;
 		private System.Windows.Forms.Label label1;
@@ -27,7 +26,6 @@ namespace SWCharGenLauncher
 		/// </summary>
 		/// <param name="parent"></param>
 		public void ClearCache(IWin32Window parent) {
-			this.parent = parent;
 			btnClear.Click += new EventHandler(btnClear_Click);
 			// Show dialog
 			this.ShowDialog(parent);

@@ -22,18 +22,28 @@ namespace SWCharGen
         {
             get
             {
-                using (RegistryKey key = Registry.CurrentUser.OpenSubKey(RegistryKey))
-                {
-                    string location = key?.GetValue("DataLocation") as string;
-                    return string.IsNullOrEmpty(location) ? Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments), "SWCharGen") : location;
-                }
+                string location = GetSetting("DataLocation");
+                return string.IsNullOrEmpty(location) ? Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments), "SWCharGen") : location;
             }
-            set
+            set { SetSetting("DataLocation", value); }
+        }
+
+        /// <summary>
+        /// A value saved for the user under RegistryKey; null until one is saved.
+        /// </summary>
+        internal static string GetSetting(string name)
+        {
+            using (RegistryKey key = Registry.CurrentUser.OpenSubKey(RegistryKey))
             {
-                using (RegistryKey key = Registry.CurrentUser.CreateSubKey(RegistryKey))
-                {
-                    key.SetValue("DataLocation", value);
-                }
+                return key?.GetValue(name) as string;
+            }
+        }
+
+        internal static void SetSetting(string name, string value)
+        {
+            using (RegistryKey key = Registry.CurrentUser.CreateSubKey(RegistryKey))
+            {
+                key.SetValue(name, value);
             }
         }
 

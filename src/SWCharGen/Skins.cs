@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using Microsoft.Win32;
 
 namespace SWCharGen
 {
@@ -21,6 +20,7 @@ namespace SWCharGen
         private static readonly Color EdgeColor = Color.FromArgb(118, 18, 19);
         private static readonly Color AgeColor = Color.FromArgb(22, 64, 120);
         private static readonly Color ForceColor = Color.FromArgb(72, 36, 112);
+        private static readonly int[] Accents = { EdgeColor.ToArgb(), AgeColor.ToArgb(), ForceColor.ToArgb() };
 
         /// <summary>
         /// The style chosen last, saved for the user; until one is saved, Edge of the Empire.
@@ -29,19 +29,10 @@ namespace SWCharGen
         {
             get
             {
-                using (RegistryKey key = Registry.CurrentUser.OpenSubKey(MyGlobals.RegistryKey))
-                {
-                    SWStyles skin;
-                    return Enum.TryParse(key?.GetValue("Skin") as string, out skin) ? skin : SWStyles.EdgeOfTheEmpire;
-                }
+                SWStyles skin;
+                return Enum.TryParse(MyGlobals.GetSetting("Skin"), out skin) ? skin : SWStyles.EdgeOfTheEmpire;
             }
-            set
-            {
-                using (RegistryKey key = Registry.CurrentUser.CreateSubKey(MyGlobals.RegistryKey))
-                {
-                    key.SetValue("Skin", value.ToString());
-                }
-            }
+            set { MyGlobals.SetSetting("Skin", value.ToString()); }
         }
 
         /// <summary>
@@ -75,8 +66,7 @@ namespace SWCharGen
 
         private static void SetAccent(Control c, Color accent)
         {
-            int[] accents = { EdgeColor.ToArgb(), AgeColor.ToArgb(), ForceColor.ToArgb() };
-            if (accents.Contains(c.ForeColor.ToArgb()))
+            if (Accents.Contains(c.ForeColor.ToArgb()))
             {
                 c.ForeColor = accent;
             }
