@@ -724,11 +724,11 @@ namespace SWCharGenLauncher
             }
             if (this.Right > position.Right)
             {
-                this.Width = (position.Width - this.Left);
+                this.Width = (position.Right - this.Left);
             }
             if (this.Bottom > position.Bottom)
             {
-                this.Height = (position.Height - this.Top);
+                this.Height = (position.Bottom - this.Top);
             }
         }
 

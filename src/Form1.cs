@@ -118,9 +118,8 @@ namespace SWCharGenLauncher
         {
             try
             {
-                // A relative path resolves against the current working directory, not the
-                // executable's folder as the program launches below do.
-                Process.Start(@"Documents\Version Info.txt");
+                string NewPath = System.IO.Path.GetDirectoryName(Application.ExecutablePath);
+                Process.Start(NewPath + @"\Documents\Version Info.txt");
             }
             catch { }
         }
@@ -362,7 +361,8 @@ namespace SWCharGenLauncher
         {
             try
             {
-                Process.Start(@"Documents\SWCharGen FAQ.pdf");
+                string NewPath = System.IO.Path.GetDirectoryName(Application.ExecutablePath);
+                Process.Start(NewPath + @"\Documents\SWCharGen FAQ.pdf");
             }
             catch { }
         }
@@ -381,7 +381,8 @@ namespace SWCharGenLauncher
         {
             try
             {
-                Process.Start(@"Documents\SWCharGen Documentation.pdf");
+                string NewPath = System.IO.Path.GetDirectoryName(Application.ExecutablePath);
+                Process.Start(NewPath + @"\Documents\SWCharGen Documentation.pdf");
             }
             catch { }
         }

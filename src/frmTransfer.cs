@@ -277,28 +277,33 @@ namespace SWCharGenLauncher
 				RestoreDirectory = true
 			};
 			if(sfd.ShowDialog(this.parent) == DialogResult.OK) {
-				var zp = new Ionic.Zip.ZipFile();
-				foreach(string folder in folders) {
-					try {
-						string loc = Path.Combine(location, folder);
-						if(Directory.Exists(loc)) {
-							// Entries are stored under the folder name, so the archive mirrors the
-							// data folder layout, e.g. Characters/...
-							zp.AddDirectory(loc, folder);
+				using(var zp = new Ionic.Zip.ZipFile()) {
+					foreach(string folder in folders) {
+						try {
+							string loc = Path.Combine(location, folder);
+							if(Directory.Exists(loc)) {
+								// Entries are stored under the folder name, so the archive mirrors the
+								// data folder layout, e.g. Characters/...
+								zp.AddDirectory(loc, folder);
+							}
+						}
+						catch {
+							MessageBox.Show("There was a problem adding files to the back up ZIP archive.  Please try again.", "Backup Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+							return false;
 						}
 					}
+					try {
+						zp.Save(sfd.FileName);
+					}
 					catch {
-						MessageBox.Show("There was a problem adding files to the back up ZIP archive.  Please try again.", "Backup Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+						MessageBox.Show("There was a problem saving the back up ZIP archive.  Please try again.", "Backup Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
 						return false;
 					}
 				}
-				try {
-					zp.Save(sfd.FileName);
-				}
-				catch {
-					MessageBox.Show("There was a problem saving the back up ZIP archive.  Please try again.", "Backup Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
-					return false;
-				}
+			}
+			else {
+				// Cancelling the save stops the transfer, so nothing is removed without its back up.
+				return false;
 			}
 			return true;
 		}

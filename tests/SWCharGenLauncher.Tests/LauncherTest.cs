@@ -188,14 +188,14 @@ namespace SWCharGenLauncher.Tests
             });
         }
 
-        /// <summary>Saves to this file in a save dialog.</summary>
+        /// <summary>Saves to this file in a save dialog; null cancels it.</summary>
         public Dialogs Save(string file)
         {
             return Then(f => Owner(f) is SaveFileDialog, f =>
             {
                 SaveFileDialog dialog = (SaveFileDialog)Owner(f);
-                All(f).OfType<ComboBox>().First(c => c.Text == dialog.FileName).Text = file;
-                All(f).OfType<Button>().First(b => b.Text == "Save").PerformClick();
+                if (file != null) All(f).OfType<ComboBox>().First(c => c.Text == dialog.FileName).Text = file;
+                All(f).OfType<Button>().First(b => b.Text == (file == null ? "Cancel" : "Save")).PerformClick();
             });
         }
 

@@ -54,6 +54,17 @@ namespace SWCharGenLauncher.Tests
         }
 
         [Fact]
+        public void TransferStopsWithTheCurrentDataWhenItsBackupIsCancelled()
+        {
+            Dialogs dialogs = new Dialogs().Press<frmTransfer>("btnAdd").Browse(old).Answer("Yes")
+                .Save(Path.Combine(Temp, "old.zip")).Save(null);
+
+            Click(Launcher(), "btnTransfer", dialogs);
+
+            Assert.Equal(new[] { Path.Combine("Characters", "Current.xml") }, Files(Data));
+        }
+
+        [Fact]
         public void TransferKeepsTheCurrentDataAndCopiesNothingAfterNoToTheRemoval()
         {
             Dialogs dialogs = new Dialogs().Press<frmTransfer>("btnAdd").Browse(old).Answer("Yes")
