@@ -55,10 +55,10 @@ namespace SWCharGenLauncher
             this.chkOptions_CheckedChanged(this.chkOptions, new EventArgs());
 
             //Set Control Colors
-            this.radAge.CheckedChanged += new EventHandler(chkAge_CheckedChanged);
-            this.radEdge.CheckedChanged += new EventHandler(chkAge_CheckedChanged);
-            this.radFAD.CheckedChanged += new EventHandler(chkAge_CheckedChanged);
-            // Checking a radio button raises chkAge_CheckedChanged, which applies the saved skin.
+            this.radAge.CheckedChanged += new EventHandler(radSkin_CheckedChanged);
+            this.radEdge.CheckedChanged += new EventHandler(radSkin_CheckedChanged);
+            this.radFAD.CheckedChanged += new EventHandler(radSkin_CheckedChanged);
+            // Checking a radio button raises radSkin_CheckedChanged, which applies the saved skin.
             // If Skin matches none of these cases, no button is checked and no skin is applied
             // here.
             switch (Skins.Skin)
@@ -79,7 +79,7 @@ namespace SWCharGenLauncher
         /// All three radio buttons share this handler. It runs for the button being unchecked and
         /// for the one being checked, and both calls read the final state.
         /// </summary>
-        private void chkAge_CheckedChanged(object sender, EventArgs e)
+        private void radSkin_CheckedChanged(object sender, EventArgs e)
         {
             if (this.radEdge.Checked)
             {
