@@ -219,7 +219,7 @@ namespace SWCharGenLauncher
         /// </summary>
         private bool CheckForFiles(bool showInfo = false)
         {
-            bool CheckForFiles = false;
+            bool FilesFound = false;
             List<string> Folders = new List<string>() { "Adversaries", "Characters", "DataCustom", "Encounters", "Groups", "StockVehicles" };
             // The entries match Folders by position. -1 means the folder is missing, and 0 means
             // it exists with no files.
@@ -275,19 +275,19 @@ namespace SWCharGenLauncher
 
                 if (FolderCount.Exists(cc => cc >= 0))
                 {
-                    CheckForFiles = true;
+                    FilesFound = true;
                 }
                 else
                 {
-                    CheckForFiles = false;
+                    FilesFound = false;
                 }
             }
             catch
             {
-                CheckForFiles = false;
+                FilesFound = false;
             }
 
-            return CheckForFiles;
+            return FilesFound;
         }
 
         private void Form1_FormClosed(object sender, FormClosedEventArgs e)
