@@ -205,19 +205,17 @@ namespace SWCharGenLauncher
 		/// <param name="existdir">Existing folder</param>
 		/// <returns></returns>
 		private bool CopyFiles(string existdir) {
-			string s = existdir;
 			string d = MyGlobals.DataFolder("");
 
 			//Now Create all of the directories
 			try {
-				int result = 0;
 				foreach(string folder in folders) {
-					string source = Path.Combine(s, folder);
+					string source = Path.Combine(existdir, folder);
 					string target = Path.Combine(d, folder);
 					if(Directory.Exists(source)) {
 						// An exception from any file ends the copy. Files copied before it remain
 						// in the new location.
-						result += Copy(source, target);
+						Copy(source, target);
 					}
 				}
 				return true;
